@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using System.Xml.Linq;
+using UnityEngine;
+
+namespace TiledTo3DMap;
+
+public class MapCreator : MonoBehaviour
+{
+    public TiledMap3D _tiledMap3D;
+    public GameObject _root;
+    public Vector3 _basePosition;
+    public Vector3 _tileInterval;
+
+    private Pallet GetInitializedPallet()
+    {
+        // The relative path resolves against the process working directory.
+        var filePath = "Assets/Maps/" + TiledMap3D.ColorFileName;
+        var xdoc = XDocument.Load(filePath);
+
+        Pallet pallet = new Pallet();
+        var palletrow = xdoc.Element("pallet").Elements("row");
+        int rowNum = 0;
+        foreach (var row in palletrow)
+        {
+            int colNum = 0;
+            var color = row.Elements("col");
+        
+            foreach (var cel in color)
+            {
+                string colorCode = cel.Element("hexcolor").Value;
+                ColorUtility.TryParseHtmlString(colorCode, out Color colorFromHex);
+                // The palette is indexed column first, then row.
+                pallet.PalletData[colNum, rowNum] = colorFromHex;
+                colNum++;
+            }
+            rowNum++;
+        }
+        return pallet;
+    }
+
+    /// <summary>
+    /// Iterator method: nothing here runs, and no GameObjects are created, until the result is
+    /// enumerated.
+    /// </summary>
+    private IEnumerable<TileLayer> GetInitializedTiledLayers(Pallet pallet)
+    {
+        TiledMap3D tiledMap3D = new TiledMap3D();
+        foreach (var layer in tiledMap3D.LoadedLayer)
+        {
+            Vector3 derivPos = new Vector3(0, layer.idx, 0);
+            // Only y varies, so layers stack vertically: interval (1,2,1) with idx 3 scales to
+            // (0,6,0), then the base position is added.
+            Vector3 proc = Vector3.Scale(_tileInterval, derivPos) + _basePosition;
+            
+            GameObject obj = new GameObject("ktrk");
+            var meshRenderer = obj.AddComponent<MeshRenderer>();
+            obj.AddComponent<MeshFilter>();
+            
+            yield return new TileLayer();
+        }
+    }
+}
