@@ -1,0 +1,155 @@
+// Stand-in for the game's UnityEngine interop assemblies: a plain engine over native objects, with
+// the members that the TiledTo3DMap code calls. It renders nothing.
+using System;
+using System.Globalization;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace UnityEngine;
+
+public class Object(IntPtr pointer) : Il2CppSystem.Object(pointer);
+
+public class ScriptableObject(IntPtr pointer) : Object(pointer);
+
+public class Component(IntPtr pointer) : Object(pointer);
+
+public class Transform(IntPtr pointer) : Component(pointer);
+
+public class MonoBehaviour : Component
+{
+    static MonoBehaviour()
+    {
+        Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MonoBehaviour");
+    }
+
+    public MonoBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
+    {
+    }
+
+    public MonoBehaviour(IntPtr pointer) : base(pointer)
+    {
+    }
+}
+
+public sealed class MeshRenderer(IntPtr pointer) : Component(pointer)
+{
+    static MeshRenderer()
+    {
+        Il2CppClassPointerStore<MeshRenderer>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MeshRenderer");
+    }
+}
+
+public sealed class MeshFilter(IntPtr pointer) : Component(pointer)
+{
+    static MeshFilter()
+    {
+        Il2CppClassPointerStore<MeshFilter>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MeshFilter");
+    }
+}
+
+/// <summary>
+/// A native object holding its name and the array of its components.
+/// </summary>
+public sealed unsafe class GameObject : Object
+{
+    private static readonly IntPtr NameField;
+    private static readonly IntPtr ComponentsField;
+
+    static GameObject()
+    {
+        Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
+        NameField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "m_Name");
+        ComponentsField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "m_Components");
+    }
+
+    public GameObject(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, FieldAddress(NameField), IL2CPP.ManagedStringToIl2Cpp(name));
+    }
+
+    private IntPtr FieldAddress(IntPtr field) => IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field);
+
+    private Component[] Components
+    {
+        get
+        {
+            IntPtr components = *(IntPtr*)FieldAddress(ComponentsField);
+            return components == IntPtr.Zero ? [] : [.. new Il2CppReferenceArray<Component>(components)];
+        }
+        set => IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, FieldAddress(ComponentsField), new Il2CppReferenceArray<Component>(value).Pointer);
+    }
+
+    public T AddComponent<T>() where T : Component
+    {
+        var component = (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+        Components = [.. Components, component];
+        return component;
+    }
+}
+
+public struct Vector2Int
+{
+    public int x;
+    public int y;
+}
+
+public struct Vector3(float x, float y, float z)
+{
+    public float x = x;
+    public float y = y;
+    public float z = z;
+
+    public static Vector3 Scale(Vector3 a, Vector3 b) => new(a.x * b.x, a.y * b.y, a.z * b.z);
+
+    public static Vector3 operator +(Vector3 a, Vector3 b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
+}
+
+public struct Quaternion
+{
+    public float x;
+    public float y;
+    public float z;
+    public float w;
+}
+
+public struct RectInt
+{
+    public int xMin;
+    public int yMin;
+    public int width;
+    public int height;
+}
+
+public struct Color(float r, float g, float b, float a)
+{
+    public float r = r;
+    public float g = g;
+    public float b = b;
+    public float a = a;
+}
+
+public static class ColorUtility
+{
+    /// <summary>
+    /// Reads "#RRGGBB" or "#RRGGBBAA"; alpha is 1 when it is left out.
+    /// </summary>
+    public static bool TryParseHtmlString(string htmlString, out Color color)
+    {
+        color = default;
+        if (htmlString is not { Length: 7 or 9 } || htmlString[0] != '#'
+            || !uint.TryParse(htmlString.AsSpan(1), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out var value))
+        {
+            return false;
+        }
+        if (htmlString.Length == 7)
+        {
+            value = value << 8 | 0xFF;
+        }
+        color = new Color((value >> 24) / 255f, (value >> 16 & 0xFF) / 255f, (value >> 8 & 0xFF) / 255f, (value & 0xFF) / 255f);
+        return true;
+    }
+}
