@@ -45,10 +45,10 @@ public class MapCreator : MonoBehaviour
     private IEnumerable<TileLayer> GetInitializedTiledLayers(Pallet pallet)
     {
         TiledMap3D tiledMap3D = new TiledMap3D();
-        foreach (var layer in tiledMap3D.LoadedLayer)
+        foreach (var layer in tiledMap3D.Layers)
         {
-            Vector3 derivPos = new Vector3(0, layer.idx, 0);
-            // Only y varies, so layers stack vertically: interval (1,2,1) with idx 3 scales to
+            Vector3 derivPos = new Vector3(0, layer.Id, 0);
+            // Only y varies, so layers stack vertically: interval (1,2,1) with Id 3 scales to
             // (0,6,0), then the base position is added.
             Vector3 proc = Vector3.Scale(_tileInterval, derivPos) + _basePosition;
             
@@ -56,7 +56,7 @@ public class MapCreator : MonoBehaviour
             var meshRenderer = obj.AddComponent<MeshRenderer>();
             obj.AddComponent<MeshFilter>();
             
-            yield return new TileLayer();
+            yield return new TileLayer(layer.MapWidth, layer.MapHeight, layer.Id, layer.MapData, pallet, obj);
         }
     }
 }

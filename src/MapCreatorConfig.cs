@@ -22,7 +22,7 @@ public class MapCreatorConfig : Object
         // constructor on it.
         var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ptr2 = default(IntPtr);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, ref ptr2);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, out ptr2);
         // Native exceptions come back through ptr2 instead of being thrown. This rethrows them as
         // managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(ptr2);

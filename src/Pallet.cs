@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using TiledMap3D;
+using static TiledTo3DMap.TiledMap3D;
 using Object = Il2CppSystem.Object;
 using ValueType = Il2CppSystem.ValueType;
 
@@ -19,13 +19,18 @@ public class Pallet : Object
     {
     }
 
+    /// <summary>
+    /// The palette's colours, 16 columns by 16 rows, indexed column first.
+    /// </summary>
+    public UnityEngine.Color[,] PalletData = new UnityEngine.Color[16, 16];
+
     [CachedScanResults(RefRangeStart = 57229, RefRangeEnd = 57253, XrefRangeStart = 57229, XrefRangeEnd = 57253, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(24)]
     public unsafe int GetTileSize()
     {
         _ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ptr = default(IntPtr);
-        var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTileSize_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTileSize_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         // This must run before unboxing. After a native exception ptr2 holds no result, and this
         // throws first.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -45,7 +50,7 @@ public class Pallet : Object
         // The overloads differ only in which native method they invoke. C# chooses one by the
         // element type of the argument.
         var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_IEnumerable_1_TileSetInformation_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -57,7 +62,7 @@ public class Pallet : Object
         var ptr = default(IntPtr);
         var intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(tiledSets) };
         var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_IEnumerable_1_TiledSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            (void**)intPtr, ref ptr);
+            (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -106,7 +111,7 @@ public class Pallet : Object
     {
         var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ptr2 = default(IntPtr);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, ref ptr2);
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, out ptr2);
         Il2CppException.RaiseExceptionIfNecessary(ptr2);
     }
 

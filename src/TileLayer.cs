@@ -38,6 +38,25 @@ namespace TiledTo3DMap
         {
         }
 
+        /// <summary>
+        /// Allocates the native object, then runs its native constructor on the six arguments:
+        /// value types by address, objects by pointer.
+        /// </summary>
+        public unsafe TileLayer(int width, int height, int depth, Il2CppStructArray<int> map, Pallet pallet, GameObject rootObject)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TileLayer>.NativeClassPtr))
+        {
+            IntPtr* args = stackalloc IntPtr[6];
+            args[0] = (IntPtr)(&width);
+            args[1] = (IntPtr)(&height);
+            args[2] = (IntPtr)(&depth);
+            args[3] = IL2CPP.Il2CppObjectBaseToPtr(map);
+            args[4] = IL2CPP.Il2CppObjectBaseToPtr(pallet);
+            args[5] = IL2CPP.Il2CppObjectBaseToPtr(rootObject);
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_Il2CppStructArray_1_Int32_Pallet_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         public unsafe Pallet _pallet
         {
             get

@@ -15,8 +15,8 @@ namespace TiledTo3DMap
             // Argument block for the native call, one pointer-sized slot per parameter, in the
             // order the native method declares them: prefab, then parent.
             void* obj = stackalloc byte[2 * sizeof(void*)];
-            *(void**)obj = IL2CPP.Il2CppObjectBaseToPtr(prefab);
-            *(void**)((ulong)obj + (ulong)((long)1 * (long)sizeof(void*))) = IL2CPP.Il2CppObjectBaseToPtr(parent);
+            *(void**)obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(prefab);
+            *(void**)((ulong)obj + (ulong)((long)1 * (long)sizeof(void*))) = (void*)IL2CPP.Il2CppObjectBaseToPtr(parent);
             IntPtr ptr2;
             // Static native method, so the instance pointer is IntPtr.Zero; a thrown native
             // exception comes back through the out pointer rather than being raised.

@@ -127,6 +127,11 @@ namespace TiledTo3DMap
             }
         }
 
+        /// <summary>
+        /// File name of the colour palette, read from Assets/Maps/.
+        /// </summary>
+        public const string ColorFileName = "pallet.xml";
+
         private static readonly IntPtr NativeFieldInfoPtr__tiledSets;
 
         private static readonly IntPtr NativeFieldInfoPtr__layers;
