@@ -1,7 +1,6 @@
 // Stand-in for the game's Il2CppSystem interop assembly: the proxies of the native base class
 // library that the TiledTo3DMap proxies name.
 using System;
-using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
