@@ -48,10 +48,10 @@ internal static class GameAssembly
     /// The token of the method that the class declares under the name of the given method, if any.
     /// </summary>
     public static uint? Implementation(uint token, string className) =>
-        Methods.Value.GetValueOrDefault(token) is { } method
-            ? Methods.Value.Values.FirstOrDefault(m => m.ClassName == className && m.Name == method.Name)?.Token
-            : null;
+        Methods.Value.GetValueOrDefault(token) is { } method ? Find(className, method.Name)?.Token : null;
 
-    public static NativeMethodBody StaticConstructor(string className) =>
-        Methods.Value.Values.FirstOrDefault(m => m.ClassName == className && m.Name == ".cctor")?.Body;
+    public static NativeMethodBody StaticConstructor(string className) => Find(className, ".cctor")?.Body;
+
+    private static NativeMethod Find(string className, string name) =>
+        Methods.Value.Values.FirstOrDefault(m => m.ClassName == className && m.Name == name);
 }

@@ -117,10 +117,11 @@ internal static unsafe class ObjectModel
     {
         var klass = GetClass("System.Exception");
         var exception = NewObject(klass);
-        *(IntPtr*)(exception + (int)Field(GetField(klass, "_message")).Offset) = IL2CPP.ManagedStringToIl2Cpp(message);
+        *MessageField(exception) = IL2CPP.ManagedStringToIl2Cpp(message);
         return exception;
     }
 
-    public static string ExceptionMessage(IntPtr exception) =>
-        IL2CPP.Il2CppStringToManaged(*(IntPtr*)(exception + (int)Field(GetField(ClassOf(exception), "_message")).Offset));
+    public static string ExceptionMessage(IntPtr exception) => IL2CPP.Il2CppStringToManaged(*MessageField(exception));
+
+    private static IntPtr* MessageField(IntPtr exception) => (IntPtr*)(exception + (int)Field(GetField(ClassOf(exception), "_message")).Offset);
 }
