@@ -114,6 +114,25 @@ public struct Quaternion
     public float y;
     public float z;
     public float w;
+
+    /// <summary>
+    /// The rotation by z degrees about the z axis, then x about the x axis, then y about the y
+    /// axis.
+    /// </summary>
+    public static Quaternion Euler(float x, float y, float z)
+    {
+        float Half(float degrees) => degrees * MathF.PI / 360f;
+        var (sx, cx) = MathF.SinCos(Half(x));
+        var (sy, cy) = MathF.SinCos(Half(y));
+        var (sz, cz) = MathF.SinCos(Half(z));
+        return new Quaternion
+        {
+            x = cy * sx * cz + sy * cx * sz,
+            y = sy * cx * cz - cy * sx * sz,
+            z = cy * cx * sz - sy * sx * cz,
+            w = cy * cx * cz + sy * sx * sz,
+        };
+    }
 }
 
 public struct RectInt

@@ -55,6 +55,14 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
+        public Il2CppStructArray(T[] array) : base(Allocate(array.Length, sizeof(T)))
+        {
+            for (var i = 0; i < array.Length; i++)
+            {
+                this[i] = array[i];
+            }
+        }
+
         public override T this[int index]
         {
             get => *(T*)ElementAddress(index, sizeof(T));
