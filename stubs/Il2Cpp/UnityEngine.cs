@@ -7,13 +7,48 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine;
 
-public class Object(IntPtr pointer) : Il2CppSystem.Object(pointer);
+public class Object(IntPtr pointer) : Il2CppSystem.Object(pointer)
+{
+    /// <summary>
+    /// A new object named as the original with "(Clone)" after it, under the parent.
+    /// </summary>
+    public static GameObject Instantiate(GameObject original, Transform parent)
+    {
+        var clone = new GameObject(original.name + "(Clone)");
+        clone.transform.parent = parent;
+        return clone;
+    }
+}
 
 public class ScriptableObject(IntPtr pointer) : Object(pointer);
 
 public class Component(IntPtr pointer) : Object(pointer);
 
-public class Transform(IntPtr pointer) : Component(pointer);
+/// <summary>
+/// A native object holding its parent transform.
+/// </summary>
+public sealed unsafe class Transform : Component
+{
+    private static readonly IntPtr ParentField;
+
+    static Transform()
+    {
+        Il2CppClassPointerStore<Transform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform");
+        ParentField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Transform>.NativeClassPtr, "m_Parent");
+    }
+
+    public Transform(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    private IntPtr* ParentAddress => (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ParentField));
+
+    public Transform parent
+    {
+        get => *ParentAddress == IntPtr.Zero ? null : new Transform(*ParentAddress);
+        set => IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)ParentAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+}
 
 public class MonoBehaviour : Component
 {
@@ -48,17 +83,19 @@ public sealed class MeshFilter(IntPtr pointer) : Component(pointer)
 }
 
 /// <summary>
-/// A native object holding its name and the array of its components.
+/// A native object holding its name, its transform and the array of its components.
 /// </summary>
 public sealed unsafe class GameObject : Object
 {
     private static readonly IntPtr NameField;
+    private static readonly IntPtr TransformField;
     private static readonly IntPtr ComponentsField;
 
     static GameObject()
     {
         Il2CppClassPointerStore<GameObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "GameObject");
         NameField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "m_Name");
+        TransformField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "m_Transform");
         ComponentsField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameObject>.NativeClassPtr, "m_Components");
     }
 
@@ -69,9 +106,14 @@ public sealed unsafe class GameObject : Object
     public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
     {
         IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, FieldAddress(NameField), IL2CPP.ManagedStringToIl2Cpp(name));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, FieldAddress(TransformField), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Transform>.NativeClassPtr));
     }
 
     private IntPtr FieldAddress(IntPtr field) => IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field);
+
+    public string name => IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NameField));
+
+    public Transform transform => new(*(IntPtr*)FieldAddress(TransformField));
 
     private Component[] Components
     {
@@ -141,6 +183,10 @@ public struct RectInt
     public int yMin;
     public int width;
     public int height;
+
+    public readonly int xMax => xMin + width;
+
+    public readonly int yMax => yMin + height;
 }
 
 public struct Color(float r, float g, float b, float a)

@@ -42,8 +42,9 @@ namespace Il2CppInterop.Runtime.Attributes
 
     /// <summary>
     /// On a static method of a NativeClass type, marks it as the body of the native method with
-    /// this metadata token, named as the method is unless a name is given. On the type itself, it
-    /// lists an abstract or interface method: a token and a name, with no body.
+    /// this metadata token, named as the method is unless a name is given; one body may serve
+    /// several tokens. On the type itself, it lists an abstract or interface method: a token and a
+    /// name, with no body.
     /// </summary>
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Class, AllowMultiple = true)]
     public sealed class NativeMethodAttribute(uint token, string name = null) : Attribute

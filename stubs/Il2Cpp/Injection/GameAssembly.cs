@@ -32,7 +32,7 @@ internal static class GameAssembly
             }
             foreach (var body in type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
             {
-                if (body.GetCustomAttribute<NativeMethodAttribute>() is { } method)
+                foreach (var method in body.GetCustomAttributes<NativeMethodAttribute>())
                 {
                     methods.Add(method.Token, new NativeMethod(method.Token, nativeClass.FullName, method.Name ?? body.Name, body.CreateDelegate<NativeMethodBody>()));
                 }
