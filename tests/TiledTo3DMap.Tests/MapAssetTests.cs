@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Xml.Linq;
@@ -11,7 +12,7 @@ namespace TiledTo3DMap.Tests;
 
 public class MapAssetTests
 {
-    private static T New<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase =>
+    private static T New<T>() where T : Il2CppObjectBase =>
         (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
     private static TiledMap3D.TiledSet NewTiledSet(BaseTiledSet3D tiledSet3D, int firstGlobalTileId)
