@@ -26,7 +26,11 @@ internal static unsafe class NeighbourLayer
 [NativeClass("TiledTo3DMap.CeilTile/<>c__DisplayClass3_0")]
 internal static unsafe class CeilTileClosureBodies
 {
-    private static (TileLayer, Vector2Int) Tile(IntPtr obj) => (new CeilTile.CreateTileClosure(obj).belongedTileLayer, new CeilTile.CreateTileClosure(obj).pos);
+    private static (TileLayer, Vector2Int) Tile(IntPtr obj)
+    {
+        var closure = new CeilTile.CreateTileClosure(obj);
+        return (closure.belongedTileLayer, closure.pos);
+    }
 
     [NativeMethod(100663351, ".ctor")]
     private static IntPtr Constructor(IntPtr obj, void** args) => IntPtr.Zero;
@@ -41,7 +45,11 @@ internal static unsafe class CeilTileClosureBodies
 [NativeClass("TiledTo3DMap.ReliefTile/<>c__DisplayClass9_0")]
 internal static unsafe class ReliefTileClosureBodies
 {
-    private static (TileLayer, Vector2Int) Tile(IntPtr obj) => (new ReliefTile.__c__DisplayClass9_0(obj).belongedTileLayer, new ReliefTile.__c__DisplayClass9_0(obj).pos);
+    private static (TileLayer, Vector2Int) Tile(IntPtr obj)
+    {
+        var closure = new ReliefTile.__c__DisplayClass9_0(obj);
+        return (closure.belongedTileLayer, closure.pos);
+    }
 
     [NativeMethod(100663361, ".ctor")]
     private static IntPtr Constructor(IntPtr obj, void** args) => IntPtr.Zero;
