@@ -2,8 +2,10 @@
 // the members that the TiledTo3DMap code calls. It renders nothing.
 using System;
 using System.Globalization;
+using System.Linq;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace UnityEngine;
 
@@ -25,28 +27,79 @@ public class ScriptableObject(IntPtr pointer) : Object(pointer);
 public class Component(IntPtr pointer) : Object(pointer);
 
 /// <summary>
-/// A native object holding its parent transform.
+/// A native object holding its game object, its position, its parent transform and the array of
+/// its children.
 /// </summary>
 public sealed unsafe class Transform : Component
 {
+    private static readonly IntPtr GameObjectField;
+    private static readonly IntPtr PositionField;
     private static readonly IntPtr ParentField;
+    private static readonly IntPtr ChildrenField;
 
     static Transform()
     {
         Il2CppClassPointerStore<Transform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform");
+        GameObjectField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Transform>.NativeClassPtr, "m_GameObject");
+        PositionField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Transform>.NativeClassPtr, "m_Position");
         ParentField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Transform>.NativeClassPtr, "m_Parent");
+        ChildrenField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Transform>.NativeClassPtr, "m_Children");
     }
 
     public Transform(IntPtr pointer) : base(pointer)
     {
     }
 
-    private IntPtr* ParentAddress => (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ParentField));
+    /// <summary>
+    /// The native transform of a new game object.
+    /// </summary>
+    internal Transform(GameObject gameObject) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Transform>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)FieldAddress(GameObjectField), gameObject.Pointer);
+    }
+
+    private IntPtr* FieldAddress(IntPtr field) => (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field));
+
+    public GameObject gameObject => new(*FieldAddress(GameObjectField));
+
+    public Vector3 position
+    {
+        get => *(Vector3*)FieldAddress(PositionField);
+        set => *(Vector3*)FieldAddress(PositionField) = value;
+    }
 
     public Transform parent
     {
-        get => *ParentAddress == IntPtr.Zero ? null : new Transform(*ParentAddress);
-        set => IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)ParentAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
+        get => *FieldAddress(ParentField) == IntPtr.Zero ? null : new Transform(*FieldAddress(ParentField));
+        set => SetParent(value);
+    }
+
+    private Transform[] Children
+    {
+        get => *FieldAddress(ChildrenField) == IntPtr.Zero ? [] : [.. new Il2CppReferenceArray<Transform>(*FieldAddress(ChildrenField))];
+        set => IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)FieldAddress(ChildrenField), new Il2CppReferenceArray<Transform>(value).Pointer);
+    }
+
+    public int childCount => Children.Length;
+
+    public Transform GetChild(int index) => Children[index];
+
+    /// <summary>
+    /// Moves this transform from its parent's children to the end of the new parent's; null takes
+    /// it out of any parent.
+    /// </summary>
+    public void SetParent(Transform parent)
+    {
+        var old = this.parent;
+        if (old != null)
+        {
+            old.Children = [.. old.Children.Where(child => child.Pointer != Pointer)];
+        }
+        if (parent != null)
+        {
+            parent.Children = [.. parent.Children, this];
+        }
+        IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)FieldAddress(ParentField), IL2CPP.Il2CppObjectBaseToPtr(parent));
     }
 }
 
@@ -106,7 +159,7 @@ public sealed unsafe class GameObject : Object
     public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
     {
         IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, FieldAddress(NameField), IL2CPP.ManagedStringToIl2Cpp(name));
-        IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, FieldAddress(TransformField), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Transform>.NativeClassPtr));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, FieldAddress(TransformField), new Transform(this).Pointer);
     }
 
     private IntPtr FieldAddress(IntPtr field) => IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field);
@@ -130,6 +183,15 @@ public sealed unsafe class GameObject : Object
         var component = (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
         Components = [.. Components, component];
         return component;
+    }
+
+    /// <summary>
+    /// The first component whose native class is T's, or null.
+    /// </summary>
+    public T GetComponent<T>() where T : Component
+    {
+        var component = Components.FirstOrDefault(c => ObjectModel.ClassOf(c.Pointer) == Il2CppClassPointerStore<T>.NativeClassPtr);
+        return component == null ? null : (T)Activator.CreateInstance(typeof(T), component.Pointer);
     }
 }
 
