@@ -11,6 +11,15 @@ public class MapCreator : MonoBehaviour
     public Vector3 _basePosition;
     public Vector3 _tileInterval;
 
+    private void Start()
+    {
+        var pallet = GetInitializedPallet();
+        foreach (var layer in GetInitializedTiledLayers(pallet))
+        {
+            layer.RootObject.transform.SetParent(_root.transform);
+        }
+    }
+
     private Pallet GetInitializedPallet()
     {
         // The relative path resolves against the process working directory.
@@ -44,8 +53,7 @@ public class MapCreator : MonoBehaviour
     /// </summary>
     private IEnumerable<TileLayer> GetInitializedTiledLayers(Pallet pallet)
     {
-        TiledMap3D tiledMap3D = new TiledMap3D();
-        foreach (var layer in tiledMap3D.Layers)
+        foreach (var layer in _tiledMap3D.Layers)
         {
             Vector3 derivPos = new Vector3(0, layer.Id, 0);
             // Only y varies, so layers stack vertically: interval (1,2,1) with Id 3 scales to
@@ -53,6 +61,7 @@ public class MapCreator : MonoBehaviour
             Vector3 proc = Vector3.Scale(_tileInterval, derivPos) + _basePosition;
             
             GameObject obj = new GameObject("ktrk");
+            obj.transform.position = proc;
             var meshRenderer = obj.AddComponent<MeshRenderer>();
             obj.AddComponent<MeshFilter>();
             
