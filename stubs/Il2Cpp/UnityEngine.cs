@@ -4,6 +4,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -20,6 +21,17 @@ public class Object(IntPtr pointer) : Il2CppSystem.Object(pointer)
         clone.transform.parent = parent;
         return clone;
     }
+
+    private protected unsafe IntPtr* FieldAddress(IntPtr field) => (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field));
+
+    /// <summary>
+    /// The objects of the native array in a field; a field never set holds none.
+    /// </summary>
+    private protected unsafe T[] GetObjects<T>(IntPtr field) where T : Il2CppObjectBase =>
+        *FieldAddress(field) == IntPtr.Zero ? [] : [.. new Il2CppReferenceArray<T>(*FieldAddress(field))];
+
+    private protected unsafe void SetObjects<T>(IntPtr field, T[] value) where T : Il2CppObjectBase =>
+        IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)FieldAddress(field), new Il2CppReferenceArray<T>(value).Pointer);
 }
 
 public class ScriptableObject(IntPtr pointer) : Object(pointer);
@@ -58,8 +70,6 @@ public sealed unsafe class Transform : Component
         IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)FieldAddress(GameObjectField), gameObject.Pointer);
     }
 
-    private IntPtr* FieldAddress(IntPtr field) => (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field));
-
     public GameObject gameObject => new(*FieldAddress(GameObjectField));
 
     public Vector3 position
@@ -76,8 +86,8 @@ public sealed unsafe class Transform : Component
 
     private Transform[] Children
     {
-        get => *FieldAddress(ChildrenField) == IntPtr.Zero ? [] : [.. new Il2CppReferenceArray<Transform>(*FieldAddress(ChildrenField))];
-        set => IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)FieldAddress(ChildrenField), new Il2CppReferenceArray<Transform>(value).Pointer);
+        get => GetObjects<Transform>(ChildrenField);
+        set => SetObjects(ChildrenField, value);
     }
 
     public int childCount => Children.Length;
@@ -158,24 +168,18 @@ public sealed unsafe class GameObject : Object
 
     public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, FieldAddress(NameField), IL2CPP.ManagedStringToIl2Cpp(name));
-        IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, FieldAddress(TransformField), new Transform(this).Pointer);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)FieldAddress(NameField), IL2CPP.ManagedStringToIl2Cpp(name));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)FieldAddress(TransformField), new Transform(this).Pointer);
     }
 
-    private IntPtr FieldAddress(IntPtr field) => IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field);
+    public string name => IL2CPP.Il2CppStringToManaged(*FieldAddress(NameField));
 
-    public string name => IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NameField));
-
-    public Transform transform => new(*(IntPtr*)FieldAddress(TransformField));
+    public Transform transform => new(*FieldAddress(TransformField));
 
     private Component[] Components
     {
-        get
-        {
-            IntPtr components = *(IntPtr*)FieldAddress(ComponentsField);
-            return components == IntPtr.Zero ? [] : [.. new Il2CppReferenceArray<Component>(components)];
-        }
-        set => IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, FieldAddress(ComponentsField), new Il2CppReferenceArray<Component>(value).Pointer);
+        get => GetObjects<Component>(ComponentsField);
+        set => SetObjects(ComponentsField, value);
     }
 
     public T AddComponent<T>() where T : Component
