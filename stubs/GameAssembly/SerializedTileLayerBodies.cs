@@ -72,6 +72,9 @@ internal static unsafe class SerializedTileLayerClosureBodies
         return IntPtr.Zero;
     }
 
+    [NativeMethod(100663342, ".ctor")]
+    private static IntPtr Constructor(IntPtr obj, void** args) => IntPtr.Zero;
+
     /// <summary>
     /// The height property of a layer.
     /// </summary>

@@ -9,7 +9,11 @@ namespace GameAssembly;
 
 [NativeClass("TiledTo3DMap.BaseTile")]
 [NativeMethod(100663346, "Initialize")]
-internal static class BaseTileBodies;
+internal static unsafe class BaseTileBodies
+{
+    [NativeMethod(100663347, ".ctor")]
+    private static IntPtr Constructor(IntPtr obj, void** args) => IntPtr.Zero;
+}
 
 [NativeClass("TiledTo3DMap.ICeil")]
 [NativeMethod(100663354, "get_HasHoleInBottom")]
