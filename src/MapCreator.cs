@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Xml.Linq;
 using UnityEngine;
@@ -37,7 +38,8 @@ public class MapCreator : MonoBehaviour
             foreach (var cel in color)
             {
                 string colorCode = cel.Element("hexcolor").Value;
-                ColorUtility.TryParseHtmlString(colorCode, out Color colorFromHex);
+                if (!ColorUtility.TryParseHtmlString(colorCode, out Color colorFromHex))
+                    throw new FormatException("Invalid palette colour code: " + colorCode);
                 // The palette is indexed column first, then row.
                 pallet.PalletData[colNum, rowNum] = colorFromHex;
                 colNum++;
