@@ -192,7 +192,7 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 		/// the boxed result is unboxed and copied, so a null return from the native side would fail
 		/// at the unbox.
 		/// </summary>
-		public unsafe RectInt f
+		public unsafe RectInt System_Collections_Generic_IEnumerator_UnityEngine_RectInt__Current
 		{
 			[CallerCount(0)]
 			get
@@ -205,10 +205,10 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Untyped counterpart of f; a zero native pointer becomes null instead of a wrapper around
-		/// address zero.
+		/// Untyped counterpart of System_Collections_Generic_IEnumerator_UnityEngine_RectInt__Current;
+		/// a zero native pointer becomes null instead of a wrapper around address zero.
 		/// </summary>
-		public unsafe Il2CppSystem.Object g
+		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 887437, XrefRangeEnd = 887440, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

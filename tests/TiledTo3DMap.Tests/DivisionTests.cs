@@ -55,7 +55,8 @@ public class DivisionTests
         var pieces = new List<(int, int, int, int)>();
         while (enumerator.MoveNext())
         {
-            pieces.Add((enumerator.f.xMin, enumerator.f.yMin, enumerator.f.width, enumerator.f.height));
+            var piece = enumerator.System_Collections_Generic_IEnumerator_UnityEngine_RectInt__Current;
+            pieces.Add((piece.xMin, piece.yMin, piece.width, piece.height));
         }
 
         Assert.Equal([(0, 0, 2, 2), (2, 0, 2, 2), (4, 0, 1, 2), (0, 2, 2, 1), (2, 2, 2, 1), (4, 2, 1, 1)], pieces);
