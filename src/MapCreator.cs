@@ -28,16 +28,16 @@ public class MapCreator : MonoBehaviour
         var xdoc = XDocument.Load(filePath);
 
         Pallet pallet = new Pallet();
-        var palletrow = xdoc.Element("pallet").Elements("row");
+        var palletRows = xdoc.Element("pallet").Elements("row");
         int rowNum = 0;
-        foreach (var row in palletrow)
+        foreach (var row in palletRows)
         {
             int colNum = 0;
-            var color = row.Elements("col");
+            var columns = row.Elements("col");
         
-            foreach (var cel in color)
+            foreach (var column in columns)
             {
-                string colorCode = cel.Element("hexcolor").Value;
+                string colorCode = column.Element("hexcolor").Value;
                 if (!ColorUtility.TryParseHtmlString(colorCode, out Color colorFromHex))
                     throw new FormatException("Invalid palette colour code: " + colorCode);
                 // The palette is indexed column first, then row.
@@ -57,14 +57,14 @@ public class MapCreator : MonoBehaviour
     {
         foreach (var layer in _tiledMap3D.Layers)
         {
-            Vector3 derivPos = new Vector3(0, layer.Id, 0);
+            Vector3 gridPosition = new Vector3(0, layer.Id, 0);
             // Only y varies, so layers stack vertically: interval (1,2,1) with Id 3 scales to
             // (0,6,0), then the base position is added.
-            Vector3 proc = Vector3.Scale(_tileInterval, derivPos) + _basePosition;
+            Vector3 position = Vector3.Scale(_tileInterval, gridPosition) + _basePosition;
             
             GameObject obj = new GameObject("ktrk");
-            obj.transform.position = proc;
-            var meshRenderer = obj.AddComponent<MeshRenderer>();
+            obj.transform.position = position;
+            obj.AddComponent<MeshRenderer>();
             obj.AddComponent<MeshFilter>();
             
             yield return new TileLayer(layer.MapWidth, layer.MapHeight, layer.Id, layer.MapData, pallet, obj);
