@@ -36,7 +36,7 @@ namespace TiledTo3DMap
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UIntPtr.Zero + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__upperPrefab) + (nint)UIntPtr.Zero);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__upperPrefab);
                 // A zero native reference means the field is unset. Returning null here avoids
                 // wrapping a null pointer.
                 if (*(IntPtr*)intPtr == IntPtr.Zero)
@@ -52,7 +52,7 @@ namespace TiledTo3DMap
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are stored through the GC write barrier rather than a plain
                 // store, so the collector sees the new reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)UIntPtr.Zero + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__upperPrefab) + (nint)UIntPtr.Zero), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__upperPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -60,7 +60,7 @@ namespace TiledTo3DMap
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UIntPtr.Zero + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__middlePrefab) + (nint)UIntPtr.Zero);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__middlePrefab);
                 if (*(IntPtr*)intPtr == IntPtr.Zero)
                 {
                     return null;
@@ -70,7 +70,7 @@ namespace TiledTo3DMap
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)UIntPtr.Zero + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__middlePrefab) + (nint)UIntPtr.Zero), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__middlePrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -78,7 +78,7 @@ namespace TiledTo3DMap
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UIntPtr.Zero + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lowerPrefab) + (nint)UIntPtr.Zero);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lowerPrefab);
                 if (*(IntPtr*)intPtr == IntPtr.Zero)
                 {
                     return null;
@@ -88,7 +88,7 @@ namespace TiledTo3DMap
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)UIntPtr.Zero + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lowerPrefab) + (nint)UIntPtr.Zero), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lowerPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -96,7 +96,7 @@ namespace TiledTo3DMap
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UIntPtr.Zero + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__oneFloorPrefab) + (nint)UIntPtr.Zero);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__oneFloorPrefab);
                 if (*(IntPtr*)intPtr == IntPtr.Zero)
                 {
                     return null;
@@ -106,7 +106,7 @@ namespace TiledTo3DMap
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)UIntPtr.Zero + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__oneFloorPrefab) + (nint)UIntPtr.Zero), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__oneFloorPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -114,13 +114,13 @@ namespace TiledTo3DMap
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UIntPtr.Zero + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotationOffset) + (nint)UIntPtr.Zero);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotationOffset);
                 return *(int*)intPtr;
             }
             set
             {
                 // Value-type fields hold no references, so a direct store needs no write barrier.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UIntPtr.Zero + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotationOffset) + (nint)UIntPtr.Zero);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotationOffset);
                 *(int*)intPtr = value;
             }
         }
@@ -129,13 +129,13 @@ namespace TiledTo3DMap
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UIntPtr.Zero + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hasHoleInBottom) + (nint)UIntPtr.Zero);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hasHoleInBottom);
                 return *(bool*)intPtr;
             }
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)UIntPtr.Zero + (ulong)(UIntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hasHoleInBottom) + (nint)UIntPtr.Zero);
-                *(byte*)intPtr = (value ? ((byte)1) : ((byte)0));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hasHoleInBottom);
+                *(bool*)intPtr = value;
             }
         }
 

@@ -14,15 +14,15 @@ namespace TiledTo3DMap
         {
             // Argument block for the native call, one pointer-sized slot per parameter, in the
             // order the native method declares them: prefab, then parent.
-            void* obj = stackalloc byte[2 * sizeof(void*)];
-            *(void**)obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(prefab);
-            *(void**)((ulong)obj + (ulong)((long)1 * (long)sizeof(void*))) = (void*)IL2CPP.Il2CppObjectBaseToPtr(parent);
-            IntPtr ptr2;
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parent);
+            IntPtr exceptionPtr;
             // Static native method, so the instance pointer is IntPtr.Zero; a thrown native
             // exception comes back through the out pointer rather than being raised.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TileUtility.NativeMethodInfoPtr_InstantiatePrefab_Public_Static_GameObject_GameObject_Transform_0, IntPtr.Zero, (void**)obj, out ptr2);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TileUtility.NativeMethodInfoPtr_InstantiatePrefab_Public_Static_GameObject_GameObject_Transform_0, IntPtr.Zero, (void**)args, out exceptionPtr);
             // Surfaces any native exception as a managed one before the return value is used.
-            Il2CppException.RaiseExceptionIfNecessary(ptr2);
+            Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // A zero native pointer maps to null rather than to a wrapper around nothing.
             return (intPtr != IntPtr.Zero) ? new GameObject(intPtr) : null;
         }
