@@ -49,10 +49,9 @@ public class DividedMapCreator : Il2CppSystem.Object
 	{
 		// Receives the native exception, if any. RaiseExceptionIfNecessary turns a non-zero value
 		// into a managed throw.
-		IntPtr intPtr = default(IntPtr);
+		IntPtr intPtr;
 		// A null argument array, since the native constructor takes no parameters.
-		void** intPtr2 = null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -93,9 +92,8 @@ public class DividedMapCreator : Il2CppSystem.Object
 		public unsafe __c__DisplayClass0_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
-			void** intPtr2 = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr intPtr;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -106,18 +104,11 @@ public class DividedMapCreator : Il2CppSystem.Object
 				// Field address is the object pointer plus the field offset, and the offset is
 				// looked up on each access.
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_serializedTileLayers);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				Il2CppReferenceArray<SerializedTileLayer> val;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				// A zero pointer in the field comes back as null, not as a wrapper around zero.
-				if (!(intPtr2 == IntPtr.Zero))
-				{
-					// Each read builds a new wrapper, so two reads of the same field give distinct
-					// managed objects over one native array.
-					val = new Il2CppReferenceArray<SerializedTileLayer>(intPtr2);
-					return val;
-				}
-				val = null;
-				return val;
+				// Each read builds a new wrapper, so two reads of the same field give distinct
+				// managed objects over one native array.
+				return intPtr2 == IntPtr.Zero ? null : new Il2CppReferenceArray<SerializedTileLayer>(intPtr2);
 			}
 			set
 			{
@@ -126,7 +117,7 @@ public class DividedMapCreator : Il2CppSystem.Object
 				// reference. A plain pointer write into the field would skip that.
 				// Il2CppObjectBaseToPtr is used here, not the NotNull form, so a null value is
 				// passed on as is.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_serializedTileLayers)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_serializedTileLayers), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -135,20 +126,13 @@ public class DividedMapCreator : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				DividedMapCreator val;
-				if (!(intPtr2 == IntPtr.Zero))
-				{
-					val = new DividedMapCreator(intPtr2);
-					return val;
-				}
-				val = null;
-				return val;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				return intPtr2 == IntPtr.Zero ? null : new DividedMapCreator(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -190,9 +174,8 @@ public class DividedMapCreator : Il2CppSystem.Object
 		public unsafe __c__DisplayClass0_1()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass0_1>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
-			void** intPtr2 = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr intPtr;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -203,11 +186,11 @@ public class DividedMapCreator : Il2CppSystem.Object
 				// The struct is copied straight out of the object's memory at the field offset, so
 				// the managed RectInt layout must match the native one. The setter writes the same
 				// bytes back with no write barrier, because RectInt holds no object references.
-				return *(RectInt*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_area)).ToPointer();
+				return *(RectInt*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_area));
 			}
 			set
 			{
-				*(RectInt*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_area)).ToPointer() = value;
+				*(RectInt*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_area)) = value;
 			}
 		}
 
@@ -216,20 +199,13 @@ public class DividedMapCreator : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				DividedMapCreator.__c__DisplayClass0_0 val;
-				if (!(intPtr2 == IntPtr.Zero))
-				{
-					val = new DividedMapCreator.__c__DisplayClass0_0(intPtr2);
-					return val;
-				}
-				val = null;
-				return val;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				return intPtr2 == IntPtr.Zero ? null : new DividedMapCreator.__c__DisplayClass0_0(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass0_0_0), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -246,15 +222,7 @@ public class DividedMapCreator : Il2CppSystem.Object
 			*args = IL2CPP.Il2CppObjectBaseToPtr(s);
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DivideTileLayer_b__1_Internal_IEnumerable_1_Int32_SerializedTileLayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = val;
-			Il2CppSystem.Collections.Generic.IEnumerable<int> val2;
-			if (!(val == IntPtr.Zero))
-			{
-				val2 = new Il2CppSystem.Collections.Generic.IEnumerable<int>(intPtr);
-				return val2;
-			}
-			val2 = null;
-			return val2;
+			return val == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerable<int>(val);
 		}
 	}
 
@@ -313,11 +281,11 @@ public class DividedMapCreator : Il2CppSystem.Object
 			{
 				// Raw read of the native state field. Writing it through the setter changes the
 				// enumerator's state without going through MoveNext.
-				return *(int*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)).ToPointer();
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)).ToPointer() = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -325,11 +293,11 @@ public class DividedMapCreator : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)).ToPointer();
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 			}
 			set
 			{
-				*(int*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)).ToPointer() = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)) = value;
 			}
 		}
 
@@ -337,11 +305,11 @@ public class DividedMapCreator : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)).ToPointer();
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
 			}
 			set
 			{
-				*(int*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)).ToPointer() = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
 			}
 		}
 
@@ -349,11 +317,11 @@ public class DividedMapCreator : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(RectInt*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tileArea)).ToPointer();
+				return *(RectInt*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tileArea));
 			}
 			set
 			{
-				*(RectInt*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tileArea)).ToPointer() = value;
+				*(RectInt*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tileArea)) = value;
 			}
 		}
 
@@ -361,11 +329,11 @@ public class DividedMapCreator : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(RectInt*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__tileArea)).ToPointer();
+				return *(RectInt*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__tileArea));
 			}
 			set
 			{
-				*(RectInt*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__tileArea)).ToPointer() = value;
+				*(RectInt*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__tileArea)) = value;
 			}
 		}
 
@@ -374,20 +342,13 @@ public class DividedMapCreator : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_serializedTileLayer);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				SerializedTileLayer val;
-				if (!(intPtr2 == IntPtr.Zero))
-				{
-					val = new SerializedTileLayer(intPtr2);
-					return val;
-				}
-				val = null;
-				return val;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				return intPtr2 == IntPtr.Zero ? null : new SerializedTileLayer(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_serializedTileLayer)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_serializedTileLayer), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -396,20 +357,13 @@ public class DividedMapCreator : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__serializedTileLayer);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				SerializedTileLayer val;
-				if (!(intPtr2 == IntPtr.Zero))
-				{
-					val = new SerializedTileLayer(intPtr2);
-					return val;
-				}
-				val = null;
-				return val;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				return intPtr2 == IntPtr.Zero ? null : new SerializedTileLayer(intPtr2);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__serializedTileLayer)).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__serializedTileLayer), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -417,11 +371,11 @@ public class DividedMapCreator : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__x_5__2)).ToPointer();
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__x_5__2));
 			}
 			set
 			{
-				*(int*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__x_5__2)).ToPointer() = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__x_5__2)) = value;
 			}
 		}
 
@@ -429,11 +383,11 @@ public class DividedMapCreator : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__y_5__3)).ToPointer();
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__y_5__3));
 			}
 			set
 			{
-				*(int*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__y_5__3)).ToPointer() = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__y_5__3)) = value;
 			}
 		}
 
@@ -473,9 +427,8 @@ public class DividedMapCreator : Il2CppSystem.Object
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			void** intPtr2 = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr intPtr;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -484,8 +437,8 @@ public class DividedMapCreator : Il2CppSystem.Object
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr intPtr;
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// il2cpp_runtime_invoke hands back value-type results boxed, so the bool is read
 			// through the unboxed data pointer. The exception check must come first, because after
@@ -499,8 +452,8 @@ public class DividedMapCreator : Il2CppSystem.Object
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+				IntPtr intPtr;
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Same boxed return as MoveNext. Reading Current before the first MoveNext or
 				// after the last one returns whatever the native enumerator holds at that moment.
@@ -513,9 +466,8 @@ public class DividedMapCreator : Il2CppSystem.Object
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			void** intPtr2 = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr intPtr;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -530,19 +482,10 @@ public class DividedMapCreator : Il2CppSystem.Object
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
-				void** intPtr2 = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+				IntPtr intPtr;
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = val;
-				Il2CppSystem.Object val2;
-				if (!(val == IntPtr.Zero))
-				{
-					val2 = new Il2CppSystem.Object(intPtr3);
-					return val2;
-				}
-				val2 = null;
-				return val2;
+				return val == IntPtr.Zero ? null : new Il2CppSystem.Object(val);
 			}
 		}
 
@@ -551,19 +494,10 @@ public class DividedMapCreator : Il2CppSystem.Object
 		public unsafe Il2CppSystem.Collections.Generic.IEnumerator<int> System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			void** intPtr2 = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr intPtr;
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = val;
-			Il2CppSystem.Collections.Generic.IEnumerator<int> val2;
-			if (!(val == IntPtr.Zero))
-			{
-				val2 = new Il2CppSystem.Collections.Generic.IEnumerator<int>(intPtr3);
-				return val2;
-			}
-			val2 = null;
-			return val2;
+			return val == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<int>(val);
 		}
 
 		[CallerCount(0)]
@@ -571,19 +505,10 @@ public class DividedMapCreator : Il2CppSystem.Object
 		public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			void** intPtr2 = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr intPtr;
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = val;
-			Il2CppSystem.Collections.IEnumerator val2;
-			if (!(val == IntPtr.Zero))
-			{
-				val2 = new Il2CppSystem.Collections.IEnumerator(intPtr3);
-				return val2;
-			}
-			val2 = null;
-			return val2;
+			return val == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(val);
 		}
 	}
 }
