@@ -102,7 +102,7 @@ public class ReliefTiledSet3D : BaseTiledSet3D
 			IntPtr val2 = *(IntPtr*)(void*)val;
 			// A zero pointer yields null. Otherwise every read builds a new wrapper over the same
 			// native object, so wrappers from two reads are different instances.
-			if (!(val2 == IntPtr.Zero))
+			if (val2 != IntPtr.Zero)
 			{
 				return new SerializedVerticalConnectionPrefabData(val2);
 			}
@@ -113,7 +113,7 @@ public class ReliefTiledSet3D : BaseTiledSet3D
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier keeps the native garbage collector aware of the new reference. A
 			// null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__corner), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__corner), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -123,7 +123,7 @@ public class ReliefTiledSet3D : BaseTiledSet3D
 		{
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__edge);
 			IntPtr val2 = *(IntPtr*)(void*)val;
-			if (!(val2 == IntPtr.Zero))
+			if (val2 != IntPtr.Zero)
 			{
 				return new SerializedVerticalConnectionPrefabData(val2);
 			}
@@ -132,7 +132,7 @@ public class ReliefTiledSet3D : BaseTiledSet3D
 		set
 		{
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__edge), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__edge), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -142,7 +142,7 @@ public class ReliefTiledSet3D : BaseTiledSet3D
 		{
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ceil);
 			IntPtr val2 = *(IntPtr*)(void*)val;
-			if (!(val2 == IntPtr.Zero))
+			if (val2 != IntPtr.Zero)
 			{
 				return new UnityEngine.GameObject(val2);
 			}
@@ -151,7 +151,7 @@ public class ReliefTiledSet3D : BaseTiledSet3D
 		set
 		{
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ceil), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ceil), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -175,7 +175,7 @@ public class ReliefTiledSet3D : BaseTiledSet3D
 		{
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__invertedCorner);
 			IntPtr val2 = *(IntPtr*)(void*)val;
-			if (!(val2 == IntPtr.Zero))
+			if (val2 != IntPtr.Zero)
 			{
 				return new SerializedVerticalConnectionPrefabData(val2);
 			}
@@ -184,7 +184,7 @@ public class ReliefTiledSet3D : BaseTiledSet3D
 		set
 		{
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__invertedCorner), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__invertedCorner), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -194,7 +194,7 @@ public class ReliefTiledSet3D : BaseTiledSet3D
 		{
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__doubleInvertedCorner);
 			IntPtr val2 = *(IntPtr*)(void*)val;
-			if (!(val2 == IntPtr.Zero))
+			if (val2 != IntPtr.Zero)
 			{
 				return new SerializedVerticalConnectionPrefabData(val2);
 			}
@@ -203,7 +203,7 @@ public class ReliefTiledSet3D : BaseTiledSet3D
 		set
 		{
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__doubleInvertedCorner), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__doubleInvertedCorner), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -214,7 +214,7 @@ public class ReliefTiledSet3D : BaseTiledSet3D
 			// This reads the array reference itself, and a zero pointer gives null.
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tiles);
 			IntPtr val2 = *(IntPtr*)(void*)val;
-			if (!(val2 == IntPtr.Zero))
+			if (val2 != IntPtr.Zero)
 			{
 				return new Il2CppReferenceArray<ITile>(val2);
 			}
@@ -225,7 +225,7 @@ public class ReliefTiledSet3D : BaseTiledSet3D
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Replaces the array reference under the same write barrier as the other reference
 			// fields.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tiles), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tiles), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

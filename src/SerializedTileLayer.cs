@@ -141,7 +141,6 @@ namespace TiledTo3DMap
                 IntPtr intPtr;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TiledTo3DMap.SerializedTileLayer.NativeMethodInfoPtr_get_MapData_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Il2CppStructArray<int> il2CppStructArray;
                 // A zero pointer is mapped to null instead of a wrapper around address zero.
                 if (intPtr2 == IntPtr.Zero)
@@ -152,7 +151,7 @@ namespace TiledTo3DMap
                 {
                     // Wraps the native array without copying, so writes through the wrapper change
                     // the layer's data.
-                    il2CppStructArray = new Il2CppStructArray<int>(intPtr3);
+                    il2CppStructArray = new Il2CppStructArray<int>(intPtr2);
                 }
                 return il2CppStructArray;
             }
@@ -387,17 +386,16 @@ namespace TiledTo3DMap
                     // handle into a local.
                     IL2CPP.il2cpp_field_static_get_value(TiledTo3DMap.SerializedTileLayer.__c.NativeFieldInfoPtr___9,
                         &intPtr);
-                    IntPtr intPtr2 = intPtr;
                     SerializedTileLayer.__c __c;
                     // A zero pointer means the static field has not been set yet. This returns
                     // null instead of a wrapper.
-                    if (intPtr2 == IntPtr.Zero)
+                    if (intPtr == IntPtr.Zero)
                     {
                         __c = null;
                     }
                     else
                     {
-                        __c = new TiledTo3DMap.SerializedTileLayer.__c(intPtr2);
+                        __c = new TiledTo3DMap.SerializedTileLayer.__c(intPtr);
                     }
                     return __c;
                 }
@@ -420,15 +418,14 @@ namespace TiledTo3DMap
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(
                         TiledTo3DMap.SerializedTileLayer.__c.NativeFieldInfoPtr___9__18_0, &intPtr);
-                    IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Func<XElement, bool> func;
-                    if (intPtr2 == IntPtr.Zero)
+                    if (intPtr == IntPtr.Zero)
                     {
                         func = null;
                     }
                     else
                     {
-                        func = new Il2CppSystem.Func<XElement, bool>(intPtr2);
+                        func = new Il2CppSystem.Func<XElement, bool>(intPtr);
                     }
                     return func;
                 }
@@ -458,7 +455,7 @@ namespace TiledTo3DMap
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(e);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(e);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TiledTo3DMap.SerializedTileLayer.__c.NativeMethodInfoPtr___ctor_b__18_0_Internal_Boolean_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native bool comes back boxed and is read from its unboxed payload.

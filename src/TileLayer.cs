@@ -66,7 +66,7 @@ namespace TiledTo3DMap
                 IntPtr v = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TileLayer.NativeFieldInfoPtr__pallet));
                 // A zero reference in the native field comes back as null instead of a wrapper
                 // around a null pointer.
-                return (!(v == IntPtr.Zero)) ? new Pallet(v) : null;
+                return v != IntPtr.Zero ? new Pallet(v) : null;
             }
             set
             {
@@ -84,7 +84,7 @@ namespace TiledTo3DMap
             get
             {
                 IntPtr v = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TileLayer.NativeFieldInfoPtr__map));
-                return (!(v == IntPtr.Zero)) ? new Il2CppStructArray<int>(v) : null;
+                return v != IntPtr.Zero ? new Il2CppStructArray<int>(v) : null;
             }
             set
             {
@@ -138,7 +138,7 @@ namespace TiledTo3DMap
             get
             {
                 IntPtr v = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TileLayer.NativeFieldInfoPtr__RootObject_k__BackingField));
-                return (!(v == IntPtr.Zero)) ? new GameObject(v) : null;
+                return v != IntPtr.Zero ? new GameObject(v) : null;
             }
             set
             {
@@ -206,7 +206,7 @@ namespace TiledTo3DMap
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RootObject_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Reference results come back unboxed as a raw object pointer; zero maps to null.
-                return (!(value == IntPtr.Zero)) ? new GameObject(value) : null;
+                return value != IntPtr.Zero ? new GameObject(value) : null;
             }
         }
 

@@ -43,13 +43,12 @@ namespace TiledTo3DMap
                 [CachedScanResults(RefRangeStart = 23339, RefRangeEnd = 23386, XrefRangeStart = 23339, XrefRangeEnd = 23386, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_TiledSet3D_Public_Virtual_New_get_ITileSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TiledSet3D_Public_Virtual_New_get_ITileSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr3 = intPtr2;
                     // A zero result means the native getter returned null.
-                    return (intPtr2 == IntPtr.Zero) ? null : new ITileSet(intPtr3);
+                    return (intPtr2 == IntPtr.Zero) ? null : new ITileSet(intPtr2);
                 }
             }
 
@@ -62,10 +61,10 @@ namespace TiledTo3DMap
                 [CallerCount(0)]
                 get
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc;
                     // Invoked directly, with no virtual lookup.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FirstGlobalTileId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FirstGlobalTileId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The int comes back boxed, and unboxing gives a pointer to it.
                     return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -99,16 +98,16 @@ namespace TiledTo3DMap
                 {
                     // The field address is the object address plus the field's native offset. A
                     // stored zero maps to null.
-                    IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSet3D));
+                    IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSet3D));
                     IntPtr intPtr = *(IntPtr*)(void*)value;
                     return (intPtr == IntPtr.Zero) ? null : new BaseTiledSet3D(intPtr);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Stores through the GC write barrier so the collector tracks the new tile set
                     // reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSet3D)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSet3D)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -118,11 +117,11 @@ namespace TiledTo3DMap
                 {
                     // The int is read and written in place. No write barrier is needed because it
                     // holds no reference.
-                    return *(int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__firstGlobalTileId)));
+                    return *(int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__firstGlobalTileId)));
                 }
                 set
                 {
-                    *(int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__firstGlobalTileId))) = value;
+                    *(int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__firstGlobalTileId))) = value;
                 }
             }
         }
@@ -153,12 +152,11 @@ namespace TiledTo3DMap
             [CachedScanResults(RefRangeStart = 3009, RefRangeEnd = 3019, XrefRangeStart = 3009, XrefRangeEnd = 3019, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TiledSets_Public_get_Il2CppReferenceArray_1_TiledSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TiledSets_Public_get_Il2CppReferenceArray_1_TiledSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr3 = intPtr2;
-                return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<TiledSet>(intPtr3);
+                return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<TiledSet>(intPtr2);
             }
         }
 
@@ -172,12 +170,11 @@ namespace TiledTo3DMap
             [CachedScanResults(RefRangeStart = 25516, RefRangeEnd = 25524, XrefRangeStart = 25516, XrefRangeEnd = 25524, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Layers_Public_get_Il2CppReferenceArray_1_SerializedTileLayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Layers_Public_get_Il2CppReferenceArray_1_SerializedTileLayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr3 = intPtr2;
-                return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<SerializedTileLayer>(intPtr3);
+                return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<SerializedTileLayer>(intPtr2);
             }
         }
 
@@ -190,7 +187,7 @@ namespace TiledTo3DMap
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TiledMap3D>.NativeClassPtr))
         {
             IntPtr exc;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -222,16 +219,16 @@ namespace TiledTo3DMap
             get
             {
                 // Reads the array pointer at the field's native offset. Zero maps to null.
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSets));
+                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSets));
                 IntPtr intPtr = *(IntPtr*)(void*)value;
                 return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<TiledSet>(intPtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Array references are stored through the GC write barrier so the collector sees
                 // the new array.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSets)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSets)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -239,15 +236,15 @@ namespace TiledTo3DMap
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__layers));
+                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__layers));
                 IntPtr intPtr = *(IntPtr*)(void*)value;
                 return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<SerializedTileLayer>(intPtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier store for the layers array.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__layers)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__layers)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

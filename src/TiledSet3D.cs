@@ -65,7 +65,7 @@ public class TiledSet3D : BaseTiledSet3D
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiles);
 			IntPtr val2 = *(IntPtr*)(void*)val;
 			// A zero pointer gives null. Otherwise a new array wrapper is built on each read.
-			if (!(val2 == IntPtr.Zero))
+			if (val2 != IntPtr.Zero)
 			{
 				return new Il2CppReferenceArray<BaseTile>(val2);
 			}
@@ -76,7 +76,7 @@ public class TiledSet3D : BaseTiledSet3D
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier lets the native collector track the stored array. A null value
 			// clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiles), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiles), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }
