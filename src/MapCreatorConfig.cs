@@ -21,8 +21,8 @@ public class MapCreatorConfig : Object
         // The chained call has already allocated the native object. This body only runs the native
         // constructor on it.
         var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ptr2 = default(IntPtr);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, out ptr2);
+        IntPtr ptr2;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, out ptr2);
         // Native exceptions come back through ptr2 instead of being thrown. This rethrows them as
         // managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(ptr2);

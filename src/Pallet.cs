@@ -29,7 +29,7 @@ public class Pallet : Object
     public unsafe int GetTileSize()
     {
         _ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ptr = default(IntPtr);
+        IntPtr ptr;
         var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTileSize_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         // This must run before unboxing. After a native exception ptr2 holds no result, and this
         // throws first.
@@ -43,13 +43,13 @@ public class Pallet : Object
     public unsafe void Initialize(Il2CppSystem.Collections.Generic.IEnumerable<TileSetInformation> tiledSets)
     {
         _ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ptr = default(IntPtr);
+        IntPtr ptr;
         // Argument array holding the single pointer the native method takes. Unlike this,
         // tiledSets is not checked for null.
         var intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(tiledSets) };
         // The overloads differ only in which native method they invoke. C# chooses one by the
         // element type of the argument.
-        var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_IEnumerable_1_TileSetInformation_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_IEnumerable_1_TileSetInformation_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
@@ -59,9 +59,9 @@ public class Pallet : Object
     public unsafe void Initialize(Il2CppSystem.Collections.Generic.IEnumerable<TiledSet> tiledSets)
     {
         _ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ptr = default(IntPtr);
+        IntPtr ptr;
         var intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(tiledSets) };
-        var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_IEnumerable_1_TiledSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_IEnumerable_1_TiledSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
@@ -110,8 +110,8 @@ public class Pallet : Object
     public unsafe Pallet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Pallet>.NativeClassPtr))
     {
         var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ptr2 = default(IntPtr);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, out ptr2);
+        IntPtr ptr2;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, out ptr2);
         Il2CppException.RaiseExceptionIfNecessary(ptr2);
     }
 

@@ -105,7 +105,7 @@ namespace TiledTo3DMap
             {
                 // The field lives at the object address plus the field's native offset. A zero
                 // pointer there comes back as null.
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tilePrefab));
+                IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tilePrefab);
                 IntPtr intPtr = *(IntPtr*)(void*)value;
                 return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
             }
@@ -114,7 +114,7 @@ namespace TiledTo3DMap
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are stored through the GC write barrier so the collector sees
                 // the new reference. A raw pointer store would bypass it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tilePrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tilePrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -122,14 +122,14 @@ namespace TiledTo3DMap
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ceilTile));
+                IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ceilTile);
                 IntPtr intPtr = *(IntPtr*)(void*)value;
                 return (intPtr == IntPtr.Zero) ? null : new CeilTile(intPtr);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ceilTile)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ceilTile), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -139,11 +139,11 @@ namespace TiledTo3DMap
             {
                 // Value fields are read and written in place at their offset. They need no write
                 // barrier because they hold no reference.
-                return *(bool*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hasHoleInBottom)));
+                return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hasHoleInBottom));
             }
             set
             {
-                *(bool*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hasHoleInBottom))) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__hasHoleInBottom)) = value;
             }
         }
     }

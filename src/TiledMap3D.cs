@@ -98,7 +98,7 @@ namespace TiledTo3DMap
                 {
                     // The field address is the object address plus the field's native offset. A
                     // stored zero maps to null.
-                    IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSet3D));
+                    IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSet3D);
                     IntPtr intPtr = *(IntPtr*)(void*)value;
                     return (intPtr == IntPtr.Zero) ? null : new BaseTiledSet3D(intPtr);
                 }
@@ -107,7 +107,7 @@ namespace TiledTo3DMap
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Stores through the GC write barrier so the collector tracks the new tile set
                     // reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSet3D)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSet3D), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -117,11 +117,11 @@ namespace TiledTo3DMap
                 {
                     // The int is read and written in place. No write barrier is needed because it
                     // holds no reference.
-                    return *(int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__firstGlobalTileId)));
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__firstGlobalTileId));
                 }
                 set
                 {
-                    *(int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__firstGlobalTileId))) = value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__firstGlobalTileId)) = value;
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace TiledTo3DMap
             get
             {
                 // Reads the array pointer at the field's native offset. Zero maps to null.
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSets));
+                IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSets);
                 IntPtr intPtr = *(IntPtr*)(void*)value;
                 return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<TiledSet>(intPtr);
             }
@@ -228,7 +228,7 @@ namespace TiledTo3DMap
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Array references are stored through the GC write barrier so the collector sees
                 // the new array.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSets)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tiledSets), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -236,7 +236,7 @@ namespace TiledTo3DMap
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__layers));
+                IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__layers);
                 IntPtr intPtr = *(IntPtr*)(void*)value;
                 return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<SerializedTileLayer>(intPtr);
             }
@@ -244,7 +244,7 @@ namespace TiledTo3DMap
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier store for the layers array.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__layers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__layers), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -56,14 +56,13 @@ namespace TiledTo3DMap
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero;
+				IntPtr exceptionPtr;
+				IntPtr* args = stackalloc IntPtr[1];
 				// Unlike the instance pointer, the value may be null, which passes a zero pointer
 				// to the native setter.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr* args = stackalloc IntPtr[1];
-				*args = intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TiledSet3DContainer.NativeMethodInfoPtr_set_TiledSet3D_Public_set_Void_BaseTiledSet3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(TiledSet3DContainer.NativeMethodInfoPtr_set_TiledSet3D_Public_set_Void_BaseTiledSet3D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			}
 		}
 

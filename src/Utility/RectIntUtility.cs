@@ -63,12 +63,12 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 				// The field's byte offset is fetched from the runtime on every access instead of
 				// being cached, then added to the object's native address; the NotNull call throws
 				// if this wrapper has no native object behind it.
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___1__state));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___1__state));
 				return *(int*)num;
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -76,14 +76,14 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___2__current));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___2__current));
 				// The struct is copied out by value, so changing the returned RectInt does not
 				// change the native field; assign through the setter instead.
 				return *(RectInt*)num;
 			}
 			set
 			{
-				*(RectInt*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___2__current)) = value;
+				*(RectInt*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___2__current)) = value;
 			}
 		}
 
@@ -91,12 +91,12 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___l__initialThreadId));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___l__initialThreadId));
 				return *(int*)num;
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___l__initialThreadId)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___l__initialThreadId)) = value;
 			}
 		}
 
@@ -109,12 +109,12 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr_target));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr_target));
 				return *(RectInt*)num;
 			}
 			set
 			{
-				*(RectInt*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr_target)) = value;
+				*(RectInt*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr_target)) = value;
 			}
 		}
 
@@ -122,12 +122,12 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___3__target));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___3__target));
 				return *(RectInt*)num;
 			}
 			set
 			{
-				*(RectInt*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___3__target)) = value;
+				*(RectInt*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___3__target)) = value;
 			}
 		}
 
@@ -135,12 +135,12 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr_size));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr_size));
 				return *(Vector2Int*)num;
 			}
 			set
 			{
-				*(Vector2Int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr_size)) = value;
+				*(Vector2Int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr_size)) = value;
 			}
 		}
 
@@ -148,12 +148,12 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___3__size));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___3__size));
 				return *(Vector2Int*)num;
 			}
 			set
 			{
-				*(Vector2Int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___3__size)) = value;
+				*(Vector2Int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr___3__size)) = value;
 			}
 		}
 
@@ -165,12 +165,12 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr__yMin_5__2));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr__yMin_5__2));
 				return *(int*)num;
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr__yMin_5__2)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr__yMin_5__2)) = value;
 			}
 		}
 
@@ -178,12 +178,12 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr__xMin_5__3));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr__xMin_5__3));
 				return *(int*)num;
 			}
 			set
 			{
-				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr__xMin_5__3)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RectIntUtility._DivideRectInt_d__0.NativeFieldInfoPtr__xMin_5__3)) = value;
 			}
 		}
 
@@ -200,7 +200,7 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = IL2CPP.il2cpp_runtime_invoke(RectIntUtility._DivideRectInt_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_UnityEngine_RectInt__get_Current_Private_Virtual_Final_New_get_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(RectInt*)(nint)IL2CPP.il2cpp_object_unbox(num);
+				return *(RectInt*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -217,8 +217,7 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = IL2CPP.il2cpp_runtime_invoke(RectIntUtility._DivideRectInt_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint num2 = num;
-				return (num2 == 0) ? null : new Il2CppSystem.Object(num2);
+				return (num == 0) ? null : new Il2CppSystem.Object(num);
 			}
 		}
 
@@ -289,7 +288,7 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool, unboxed and copied here; a true result means
 			// __2__current now holds the next piece, and false means the split is done.
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
 
 		/// <summary>
@@ -316,8 +315,7 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = IL2CPP.il2cpp_runtime_invoke(RectIntUtility._DivideRectInt_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_UnityEngine_RectInt__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint num2 = num;
-			return (num2 == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<RectInt>(num2);
+			return (num == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<RectInt>(num);
 		}
 
 		/// <summary>
@@ -331,8 +329,7 @@ public abstract class RectIntUtility : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = IL2CPP.il2cpp_runtime_invoke(RectIntUtility._DivideRectInt_d__0.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint num2 = num;
-			return (num2 == 0) ? null : new Il2CppSystem.Collections.IEnumerator(num2);
+			return (num == 0) ? null : new Il2CppSystem.Collections.IEnumerator(num);
 		}
 	}
 
